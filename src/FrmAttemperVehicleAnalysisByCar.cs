@@ -5,7 +5,6 @@ using UI.WebClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using UI.ClientPublic;
-using DevExpress.XtraReports.UI;
 
 namespace UI
 {
@@ -74,6 +73,17 @@ from  TB_TransTruckInfo t where 1=1  AND t.PC_STATUS IN ('2','3') {0} order by P
             }
         }
 
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)//打开该车辆的调度记录
+        {
+            DataRow Drow = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+            if (null == Drow)
+            {
+                return;
+            }
+            new FrmAttemperVehicleAnalysisInfo(_wsDelegate, CommonData.ViewOperation, this, Drow, Convert.ToString(Drow["FirstCarNumber"]), date3.DateTime.ToString("yyyy-MM-dd"),
+                date4.DateTime.AddDays(1).ToString("yyyy-MM-dd"), Convert.ToString(Drow["CarTpye"]), Convert.ToString(Drow["TransportCompanyCode"]), Convert.ToString(Drow["TranOwner"])).Show(this);
+        }
 
         private void barButtonItem1_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)//查询
         {

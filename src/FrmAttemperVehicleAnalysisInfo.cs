@@ -8,7 +8,7 @@ namespace UI
     {
         #region Define Variables
         private string _operationType = "";//调度单多次调用时
-        private FrmAttemperVehicleAnalysis drversfile = null;
+        private FrmAttemperVehicleAnalysisByCar drversfile = null;
         private DataRow _soureRow = null;//原始Row
         #endregion
 
@@ -20,13 +20,13 @@ namespace UI
         private string CompanyCode = "";
         private string carTranOwner = "";
 
-        private FrmAttemperVehicleAnalysis.WSDelegate _wsDelegate = null;
+        private FrmAttemperVehicleAnalysisByCar.WSDelegate _wsDelegate = null;
         #region Constructor
         public FrmAttemperVehicleAnalysisInfo()
         {
             InitializeComponent();
         }
-        public FrmAttemperVehicleAnalysisInfo(FrmAttemperVehicleAnalysis.WSDelegate wsDelegate,string type,FrmAttemperVehicleAnalysis analsys, DataRow dr,string FirstCarNumber,string date1,string date2,string cartype,string TransportCompanyCode,string TranOwner)
+        public FrmAttemperVehicleAnalysisInfo(FrmAttemperVehicleAnalysisByCar.WSDelegate wsDelegate,string type,FrmAttemperVehicleAnalysisByCar analsys, DataRow dr,string FirstCarNumber,string date1,string date2,string cartype,string TransportCompanyCode,string TranOwner)
             : this()
         {
             CompanyCode = TransportCompanyCode;

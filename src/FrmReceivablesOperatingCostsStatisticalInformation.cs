@@ -1,5 +1,4 @@
 using System;
-using Aspose.Cells;
 using DevExpress.XtraEditors;
 using System.Windows;
 using UI.WebClient;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data;
-using AnalyseDAL;
 using UI.ClientPublic;
-using AnalyseMODEL;
 using Microsoft.Office.Interop.Excel;
 using DevExpress.XtraEditors;
 
