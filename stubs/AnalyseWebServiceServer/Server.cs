@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -76,7 +77,7 @@ namespace AnalyseWebServiceServer
                     object[] arguments = method.GetParameters().Select(p => Read(call[p.Name, Tempuri], p.ParameterType, p.Name)).ToArray();
                     object result;
                     try { result = method.Invoke(new AnalyseWebService(context.Request.RemoteEndPoint.Address.ToString()), arguments); }
-                    catch (TargetInvocationException e) { throw e.InnerException; }
+                    catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
                     writer.WriteStartElement(call.LocalName + "Response", Tempuri);
                     Serializer(method.ReturnType, call.LocalName + "Result").Serialize(writer, result);
                     writer.WriteEndElement();
@@ -87,6 +88,7 @@ namespace AnalyseWebServiceServer
                     writer.WriteStartElement("Fault", Soap);
                     writer.WriteElementString("faultcode", "", "soap:Server");
                     writer.WriteElementString("faultstring", "", e.Message);
+                    writer.WriteElementString("detail", "", "");
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();

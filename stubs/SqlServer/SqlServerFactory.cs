@@ -113,7 +113,7 @@ namespace SqlServerStandIn
 
         public override string CommandText { get; set; }
         public override int CommandTimeout { get { return inner.CommandTimeout; } set { inner.CommandTimeout = value; } }
-        public override CommandType CommandType { get; set; }
+        public override CommandType CommandType { get; set; } = CommandType.Text;
         public override bool DesignTimeVisible { get; set; }
         public override UpdateRowSource UpdatedRowSource { get; set; }
 
