@@ -30,6 +30,7 @@ namespace AnalyseWebServiceServer
         static void Main()
         {
             string url = ConfigurationManager.AppSettings["Url"];
+            new DAL.CommonClass().GetDataSetbysql("SELECT COUNT(*) FROM T_attemperVehicleMain");//打开数据库（新文件先建表）
             using (Server server = new Server(url))
             {
                 server.Start();
