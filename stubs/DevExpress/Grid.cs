@@ -282,7 +282,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 column.VisibleIndex = (int)saved.Attribute("VisibleIndex");
                 column.Width = (int)saved.Attribute("Width");
             }
-            Grid.Columns.Clear();
+            Grid.Columns.Clear();//否则 ShowColumns 先取回表格上的旧宽度和顺序
             ShowColumns();
         }
     }
