@@ -155,27 +155,28 @@ namespace SqlServerStandIn
     sealed class StandInDataReader : DbDataReader
     {
         readonly SqliteDataReader inner;
-        readonly Type[] inferred;
+        readonly Type[] types;
 
         public StandInDataReader(SqliteDataReader inner, Type[] inferred)
         {
             this.inner = inner;
-            this.inferred = inferred;
+            types = new Type[inner.FieldCount];
+            for (int i = 0; i < types.Length; i++)
+            {
+                types[i] = TSql.DeclaredType(inner.GetDataTypeName(i)) ?? (i < inferred.Length ? inferred[i] : null);
+                if (types[i] == null) types[i] = inner.GetFieldType(i) == typeof(double) ? typeof(decimal) : inner.GetFieldType(i);
+            }
         }
 
         public override Type GetFieldType(int ordinal)
         {
-            Type type = TSql.DeclaredType(inner.GetDataTypeName(ordinal));
-            if (type == null && ordinal < inferred.Length) type = inferred[ordinal];
-            if (type != null) return type;
-            type = inner.GetFieldType(ordinal);
-            return type == typeof(double) ? typeof(decimal) : type;
+            return types[ordinal];
         }
 
         public override object GetValue(int ordinal)
         {
             object value = inner.GetValue(ordinal);
-            Type type = GetFieldType(ordinal);
+            Type type = types[ordinal];
             if (value is DBNull || type == typeof(object) || type.IsInstanceOfType(value)) return value;
             if (type == typeof(DateTime)) return TSql.ToDate(value);
             return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
