@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 
 namespace DAL
 {
@@ -61,11 +62,10 @@ FROM T_attemperVehicleMain WHERE 1=1 " + strQueryCondition + " ORDER BY ComputeV
         DataSet Aging(string counterpart, string amount, string date, string from, string where, string groupBy, string sumDate, string beYear, params object[] parameters)
         {
             string age = "DATEDIFF(DAY, " + date + ", @sumDate)", buckets = "";
-            foreach (string bucket in new[] { "Aging0_30:<= 30", "Aging31_60:BETWEEN 31 AND 60", "Aging61_90:BETWEEN 61 AND 90", "Aging91_180:BETWEEN 91 AND 180", "AgingOver180:> 180" })
-                buckets += string.Format(", CONVERT(decimal(18,2), SUM(CASE WHEN {0} {1} THEN {2} ELSE 0 END)) AS {3}", age, bucket.Split(':')[1], amount, bucket.Split(':')[0]);
-            object[] all = new object[parameters.Length + 4];
-            parameters.CopyTo(all, 4);
-            all[0] = "@sumDate"; all[1] = sumDate; all[2] = "@beginDate"; all[3] = beYear + "-01-01";
+            string[,] ranges = { { "Aging0_30", "<= 30" }, { "Aging31_60", "BETWEEN 31 AND 60" }, { "Aging61_90", "BETWEEN 61 AND 90" }, { "Aging91_180", "BETWEEN 91 AND 180" }, { "AgingOver180", "> 180" } };
+            for (int i = 0; i < ranges.GetLength(0); i++)
+                buckets += string.Format(", CONVERT(decimal(18,2), SUM(CASE WHEN {0} {1} THEN {2} ELSE 0 END)) AS {3}", age, ranges[i, 1], amount, ranges[i, 0]);
+            object[] all = new object[] { "@sumDate", sumDate, "@beginDate", beYear + "-01-01" }.Concat(parameters).ToArray();
             return common.Query("SELECT " + counterpart + buckets + ", CONVERT(decimal(18,2), SUM(" + amount + ")) AS Total FROM " + from +
                 " WHERE " + where + " AND " + date + " >= @beginDate AND CONVERT(varchar(10), " + date + ", 120) <= @sumDate GROUP BY " + groupBy + " ORDER BY " + groupBy, all);
         }
