@@ -215,7 +215,7 @@ namespace Tests
                 Assert.Empty(AnsweringDialogs(() => Click(form, "查询")));
                 Assert.Empty(Rows(Field<GridView>(form, "gridViewList")));
 
-                Execute("DROP TABLE T_attemperVehicleMain");
+                new DAL.CommonClass().excsql("DROP TABLE T_attemperVehicleMain", CommandType.Text);
                 List<string> messages = AnsweringDialogs(() => Click(form, "查询"));
                 Assert.Contains("T_attemperVehicleMain", Assert.Single(messages));
                 Assert.True(form.Visible);

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -44,33 +43,17 @@ namespace Tests
             return started;
         }
 
-        /// <summary>参数化的 INSERT；nameValues 依次为列名和值。</summary>
+        /// <summary>参数化的 INSERT（经 DAL）；nameValues 依次为列名和值。</summary>
         protected static void Insert(string table, params object[] nameValues)
         {
             List<string> names = new List<string>();
-            for (int i = 0; i < nameValues.Length; i += 2) names.Add((string)nameValues[i]);
-            Execute("INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (@" + string.Join(", @", names) + ")", nameValues);
-        }
-
-        protected static void Execute(string sql, params object[] nameValues)
-        {
-            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["Analyse"];
-            DbProviderFactory factory = DbProviderFactories.GetFactory(setting.ProviderName);
-            using (DbConnection connection = factory.CreateConnection())
+            object[] parameters = (object[])nameValues.Clone();
+            for (int i = 0; i < nameValues.Length; i += 2)
             {
-                connection.ConnectionString = setting.ConnectionString;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < nameValues.Length; i += 2)
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = "@" + nameValues[i];
-                    parameter.Value = nameValues[i + 1] ?? DBNull.Value;
-                    command.Parameters.Add(parameter);
-                }
-                command.ExecuteNonQuery();
+                names.Add((string)nameValues[i]);
+                parameters[i] = "@" + nameValues[i];
             }
+            new DAL.CommonClass().Execute("INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (@" + string.Join(", @", names) + ")", CommandType.Text, parameters);
         }
 
         /// <summary>车辆资料</summary>
