@@ -37,8 +37,8 @@ namespace UI.ClientPublic
         //定義數據庫連接對象
         SqlConnection sqlConn = null;
 
-        //定義數據庫連接字符串
-        string strConnect = "Data Source='localhost';Password = ;User ID=sa;Initial Catalog=TEST";
+        //定義數據庫連接字符串（Windows集成驗證，代碼和工作簿的查詢表中都不帶帳號密碼）
+        string strConnect = "Data Source='localhost';Integrated Security=SSPI;Initial Catalog=TEST";
 
         //定義查詢語句命令對象
         SqlCommand sqlCmd = null;
@@ -61,14 +61,20 @@ namespace UI.ClientPublic
             // 按行查詢總記錄數SQl語名
             sqlCmd = new SqlCommand("Select Count(*) From PD_WORKBIL_MST", sqlConn);
 
-            // 打開數據庫連接
-            sqlConn.Open();
+            try
+            {
+                // 打開數據庫連接
+                sqlConn.Open();
 
-            // 取得查詢總記錄數
-            dbTotalSize = Convert.ToInt32(sqlCmd.ExecuteScalar());
-
-            // 關閉數據庫連接
-            sqlConn.Close();
+                // 取得查詢總記錄數
+                dbTotalSize = Convert.ToInt32(sqlCmd.ExecuteScalar());
+            }
+            finally
+            {
+                // 關閉數據庫連接（查詢出錯時也關閉）
+                sqlConn.Close();
+                sqlCmd.Dispose();
+            }
 
             // 計算工作表個數
            return Convert.ToInt32(Math.Ceiling(dbTotalSize / dbSheetSize));
@@ -177,11 +183,11 @@ namespace UI.ClientPublic
 
             if (blIsMoreThan)
             {
-                strSql = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Where Not  CMPID In (Select Top " + dbSheetSize * (intSheetNumber - 1) + "  CMPID From PD_WORKBIL_MST)";
+                strSql = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Where Not  CMPID In (Select Top " + dbSheetSize * (intSheetNumber - 1) + "  CMPID From PD_WORKBIL_MST Order By CMPID) Order By CMPID";
             }
             else
             {
-                strSql = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST ";
+                strSql = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Order By CMPID";
             }
 
             //指定工作表
@@ -214,11 +220,27 @@ namespace UI.ClientPublic
 
         private void button1_Click(object sender, EventArgs e)
         {
-            //聲明EXCEL組件
-            DeclareExcelApp();
+            try
+            {
+                //聲明EXCEL組件
+                DeclareExcelApp();
 
-            //EXCEL保存工作表
-            SaveExcelApp();
+                //EXCEL保存工作表
+                SaveExcelApp();
+            }
+            finally
+            {
+                //關閉工作簿（不再保存），退出EXCEL並釋放COM對象，不留下隱藏的EXCEL進程
+                if (m_objBook != null) m_objBook.Close(false, m_objOpt, m_objOpt);
+                if (m_objExcel != null) m_objExcel.Quit();
+                foreach (object objCom in new object[] { m_objQryTable, m_objRange, m_objSheet, m_objSheets, m_objBook, m_objBooks, m_objExcel })
+                {
+                    if (objCom != null) Marshal.ReleaseComObject(objCom);
+                }
+                m_objQryTable = null; m_objRange = null; m_objSheet = null; m_objSheets = null; m_objBook = null; m_objBooks = null; m_objExcel = null;
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Application
     {
         Workbooks Workbooks { get; }
+        void Quit();
     }
 
     public class ApplicationClass : Application
@@ -22,6 +23,8 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public Workbooks Workbooks { get { return null; } }
+
+        public void Quit() { }
     }
 
     public interface Workbooks
@@ -32,6 +35,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface _Workbook
     {
         Sheets Worksheets { get; }
+        void Close(object SaveChanges, object Filename, object RouteWorkbook);
         void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended,
             object CreateBackup, XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru,
             object TextCodepage, object TextVisualLayout, object Local);
