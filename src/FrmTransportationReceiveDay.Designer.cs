@@ -570,7 +570,7 @@ namespace UI
             this.colHK_PushDayCharge.OptionsColumn.AllowEdit = false;
             this.colHK_PushDayCharge.OptionsColumn.ReadOnly = true;
             this.colHK_PushDayCharge.SummaryItem.DisplayFormat = "{0:#.##}";
-            this.colHK_PushDayCharge.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Min;
+            this.colHK_PushDayCharge.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colHK_PushDayCharge.Visible = true;
             this.colHK_PushDayCharge.VisibleIndex = 14;
             this.colHK_PushDayCharge.Width = 92;
@@ -836,8 +836,10 @@ namespace UI
                 dsTransportationReceiveDay.Clear();
                 System.Data.DataSet dsResult = webClient.SelectTransportationReceiveDay(SDate, EDate);
                 if (dsResult != null)
+                {
                     dsResult.Tables[0].TableName = dsTransportationReceiveDay.P_FrmTransportationReceiveDayReport.TableName;
-                dsTransportationReceiveDay.Merge(dsResult);
+                    dsTransportationReceiveDay.Merge(dsResult);
+                }
             }
             catch (System.Exception ex)
             {
