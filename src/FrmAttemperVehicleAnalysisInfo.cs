@@ -36,7 +36,7 @@ namespace UI
             code = FirstCarNumber;
             orgindate = date1;
             enddate = date2;
-            type = cartype;
+            this.type = cartype;
             carTranOwner = TranOwner;
             dataSetAttemperVehicleMain11.T_attemperVehicleMain.Clear();
             _wsDelegate = wsDelegate;
