@@ -15,8 +15,8 @@ namespace UI.WebClient
 
             if (UI.ClientPublic.CommonData.islocal)
             {
-                DAL.CommonClass DELde = new DAL.CommonClass();
-                return DELde.GetDataSetbysql(sql);
+                DAL.CommonClass common = new DAL.CommonClass();
+                return common.GetDataSetbysql(sql);
             }
             else
             {
@@ -30,8 +30,8 @@ namespace UI.WebClient
 
             if (UI.ClientPublic.CommonData.islocal)
             {
-                DAL.CommonClass DELde = new DAL.CommonClass();
-                return DELde.excsql(sql,System.Data.CommandType.Text);
+                DAL.CommonClass common = new DAL.CommonClass();
+                return common.excsql(sql,System.Data.CommandType.Text);
             }
             else
             {
@@ -45,8 +45,8 @@ namespace UI.WebClient
            
             if (UI.ClientPublic.CommonData.islocal)
             {
-                DAL.CommonClass DELde = new DAL.CommonClass();
-                return DELde.Pagedivide(PageClasslocal);
+                DAL.CommonClass common = new DAL.CommonClass();
+                return common.Pagedivide(PageClasslocal);
             }
             else
             {

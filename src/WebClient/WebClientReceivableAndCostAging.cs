@@ -16,8 +16,8 @@ namespace UI.WebClient
 
            if (UI.ClientPublic.CommonData.islocal)//本地測試時
            {
-               DAL.DALReceivableAndCostAging DELde = new DAL.DALReceivableAndCostAging();
-               return DELde.SelectReceivableAndCostAging(strQueryCondition);
+               DAL.DALReceivableAndCostAging dal = new DAL.DALReceivableAndCostAging();
+               return dal.SelectReceivableAndCostAging(strQueryCondition);
            }
            else
            {
@@ -32,8 +32,8 @@ namespace UI.WebClient
 
            if (UI.ClientPublic.CommonData.islocal)//本地測試時
            {
-               DAL.DALReceivableAndCostAging DELde = new DAL.DALReceivableAndCostAging();
-               return DELde.SelectReceivableAging(sumDate, beYear, CustCode);
+               DAL.DALReceivableAndCostAging dal = new DAL.DALReceivableAndCostAging();
+               return dal.SelectReceivableAging(sumDate, beYear, CustCode);
            }
            else
            {
@@ -53,8 +53,8 @@ namespace UI.WebClient
 
            if (UI.ClientPublic.CommonData.islocal)//本地測試時
            {
-               DAL.DALReceivableAndCostAging DELde = new DAL.DALReceivableAndCostAging();
-               return DELde.SelectCostTransAging(sumDate, beYear);
+               DAL.DALReceivableAndCostAging dal = new DAL.DALReceivableAndCostAging();
+               return dal.SelectCostTransAging(sumDate, beYear);
            }
            else
            {
@@ -75,8 +75,8 @@ namespace UI.WebClient
 
            if (UI.ClientPublic.CommonData.islocal)//本地測試時
            {
-               DAL.DALReceivableAndCostAging DELde = new DAL.DALReceivableAndCostAging();
-               return DELde.SelectCostOperatingAging(sumDate, beYear);
+               DAL.DALReceivableAndCostAging dal = new DAL.DALReceivableAndCostAging();
+               return dal.SelectCostOperatingAging(sumDate, beYear);
            }
            else
            {
