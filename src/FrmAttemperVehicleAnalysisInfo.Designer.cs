@@ -15,11 +15,6 @@ namespace UI
 
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        /// 
         private MODEL.DataSetAttemperVehicleMain1 dataSetAttemperVehicleMain11;
         private System.Windows.Forms.BindingSource bdAttemperVehicleMain11;
         private DevExpress.XtraGrid.GridControl gridTransFeeMain;
@@ -48,6 +43,10 @@ namespace UI
         private DevExpress.XtraGrid.Columns.GridColumn colBalanceCarTpye;
         private DevExpress.XtraGrid.Columns.GridColumn colRecorder;
 
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

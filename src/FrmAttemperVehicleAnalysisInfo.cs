@@ -8,15 +8,15 @@ namespace UI
     {
         #region Define Variables
         private string _operationType = "";//调度单多次调用时
-        private FrmAttemperVehicleAnalysisByCar drversfile = null;
-        private DataRow _soureRow = null;//原始Row
+        private FrmAttemperVehicleAnalysisByCar _byCarForm = null;
+        private DataRow _sourceRow = null;//原始Row
         #endregion
 
 
-        private string code = "";
-        private string orgindate = "";
+        private string carNumber = "";
+        private string begindate = "";
         private string enddate = "";
-        private string type = "";
+        private string carType = "";
         private string CompanyCode = "";
         private string carTranOwner = "";
 
@@ -26,17 +26,17 @@ namespace UI
         {
             InitializeComponent();
         }
-        public FrmAttemperVehicleAnalysisInfo(FrmAttemperVehicleAnalysisByCar.WSDelegate wsDelegate,string type,FrmAttemperVehicleAnalysisByCar analsys, DataRow dr,string FirstCarNumber,string date1,string date2,string cartype,string TransportCompanyCode,string TranOwner)
+        public FrmAttemperVehicleAnalysisInfo(FrmAttemperVehicleAnalysisByCar.WSDelegate wsDelegate,string type,FrmAttemperVehicleAnalysisByCar byCarForm, DataRow dr,string FirstCarNumber,string date1,string date2,string cartype,string TransportCompanyCode,string TranOwner)
             : this()
         {
             CompanyCode = TransportCompanyCode;
             _operationType = type;
-            drversfile = analsys;
-            _soureRow = dr;
-            code = FirstCarNumber;
-            orgindate = date1;
+            _byCarForm = byCarForm;
+            _sourceRow = dr;
+            carNumber = FirstCarNumber;
+            begindate = date1;
             enddate = date2;
-            this.type = cartype;
+            carType = cartype;
             carTranOwner = TranOwner;
             dataSetAttemperVehicleMain11.T_attemperVehicleMain.Clear();
             _wsDelegate = wsDelegate;
@@ -203,7 +203,7 @@ namespace UI
         --c.Modifier ,
         --c.ModifyDate ,
         Veh_Owner_Name TranOwner FROM dbo.TB_TransTruckInfo t LEFT JOIN dbo.T_TransVehicle_Info c ON t.PC_CAR_NO=c.Landmass_Mark
-        WHERE c.Landmass_Mark ='{0}' AND t.PC_StartDateTime >='{1}' AND t.PC_StartDateTime <'{2}'", SqlQuote(code), SqlQuote(orgindate), SqlQuote(enddate));
+        WHERE c.Landmass_Mark ='{0}' AND t.PC_StartDateTime >='{1}' AND t.PC_StartDateTime <'{2}'", SqlQuote(carNumber), SqlQuote(begindate), SqlQuote(enddate));
            if (_wsDelegate != null)
            {
                ds = _wsDelegate(sqlstr); 
