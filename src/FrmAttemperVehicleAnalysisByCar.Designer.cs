@@ -48,7 +48,7 @@ namespace UI
             this.col合计 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.bdAttempervehicleAnalysis1 = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSetAttempervehicleAnalysis1 = new MODEL .DataSetAttempervehicleAnalysis ();
+            this.dataSetAttempervehicleAnalysis1 = new MODEL.DataSetAttempervehicleAnalysis();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colTransportCompanyName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTransCharge = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -634,7 +634,7 @@ namespace UI
         private DevExpress.XtraEditors.DateEdit date3;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private MODEL .DataSetAttempervehicleAnalysis  dataSetAttempervehicleAnalysis1;
+        private MODEL.DataSetAttempervehicleAnalysis dataSetAttempervehicleAnalysis1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DevExpress.XtraGrid.Columns.GridColumn colOperationType;

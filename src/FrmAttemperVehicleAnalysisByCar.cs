@@ -22,9 +22,8 @@ namespace UI
 
         private void FrmAttemperVehicleAnalysisByCar_Load(object sender, EventArgs e)
         {
-            DateTime FirtDaynow = DateTime.Now;
-            DateTime FirtDay = new DateTime(FirtDaynow.Year, FirtDaynow.Month, 1);
-            date3.EditValue = FirtDay;
+            DateTime now = DateTime.Now;
+            date3.EditValue = new DateTime(now.Year, now.Month, 1);
             date4.EditValue = System.DateTime.Now;
             UI.ClientPublic.DGviewSave.InitDGViewXtra(gridView1);
         }
@@ -43,16 +42,16 @@ namespace UI
                 return;
             }
             string sqlWhere = "";
-            String acceptTm = "";
+            String conditionText = "";
             sqlWhere += string.Format("  and t.PC_CAR_NO='{0}'", Convert.ToString(Drow["FirstCarNumber"]).Replace("'", "''"));
 
-            acceptTm = date3.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            conditionText = date3.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
                 sqlWhere += string.Format(" and t.PC_StartDateTime>'{0}'", date3.DateTime.ToString("yyyy-MM-dd"));
             }
-            acceptTm = date4.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            conditionText = date4.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
                 sqlWhere += string.Format(" and dateadd(DAY,-1,t.pc_startDateTime)<'{0}'", date4.DateTime.ToString("yyyy-MM-dd"));
             }
@@ -88,26 +87,26 @@ from  TB_TransTruckInfo t where 1=1  AND t.PC_STATUS IN ('2','3') {0} order by P
         private void barButtonItem1_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)//查询
         {
             string sqlWhere = "";
-            String acceptTm = "";
-            acceptTm = textEdit1.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            String conditionText = "";
+            conditionText = textEdit1.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
-                sqlWhere += string.Format("  and (c.HongKong_Mark  like '%{0}%' or c.Landmass_Mark like '%{0}%')", acceptTm.Replace("'", "''"));
+                sqlWhere += string.Format("  and (c.HongKong_Mark  like '%{0}%' or c.Landmass_Mark like '%{0}%')", conditionText.Replace("'", "''"));
             }
-            acceptTm = date3.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            conditionText = date3.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
                 sqlWhere += string.Format(" and t.PC_StartDateTime>'{0}'", date3.DateTime.ToString("yyyy-MM-dd"));
             }
-            acceptTm = date4.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            conditionText = date4.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
                 sqlWhere += string.Format(" and dateadd(DAY,-1,t.pc_startDateTime)<'{0}'", date4.DateTime.ToString("yyyy-MM-dd"));
             }
-            acceptTm = cboCarType.Text;
-            if (!string.IsNullOrEmpty(acceptTm))
+            conditionText = cboCarType.Text;
+            if (!string.IsNullOrEmpty(conditionText))
             {
-                sqlWhere += string.Format(" AND t.PC_TRUCK_TYPE ='{0}'", acceptTm.Trim().Replace("'", "''"));
+                sqlWhere += string.Format(" AND t.PC_TRUCK_TYPE ='{0}'", conditionText.Trim().Replace("'", "''"));
             }
             sqlWhere = string.Format(@"select c.HongKong_Mark SecondCarNumber, c.Landmass_Mark FirstCarNumber,c.Vehicle_Type CarTpye, ISNULL( c.Veh_Owner_Name,max(c.Driver_Name)) TranOwner,c.Company_Code TransportCompanyCode , c.Company_Name TransportCompanyName,
 sum(dbo.getRateMoney(t.PC_AMT_CCY, 'RMB',CONVERT(varchar(10), t.PC_DATE,120), t.PC_AMT)) AS TransCharge, 
@@ -146,7 +145,7 @@ order by total desc", sqlWhere);
                 gridView2.OptionsPrint.PrintVertLines = false;
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-                string filepath = ExcelManager.DialogToExcel(gridView1, this.Text);  //Excel 导出选定目录
+                ExcelManager.DialogToExcel(gridView1, this.Text);  //Excel 导出选定目录
             }
             catch (Exception ex)
             {
@@ -167,7 +166,7 @@ order by total desc", sqlWhere);
         {
             try
             {
-                UI.ClientPublic.DGviewSave.SavaToXml(gridView1);
+                UI.ClientPublic.DGviewSave.SaveToXml(gridView1);
                 MessageBox.Show("保存成功！");
             }
             catch (Exception ex)

@@ -20,7 +20,7 @@ namespace UI.ClientPublic
             if (File.Exists(file)) view.RestoreLayoutFromXml(file);
         }
 
-        public static void SavaToXml(GridView view)
+        public static void SaveToXml(GridView view)
         {
             view.SaveLayoutToXml(LayoutFile(view));
         }
