@@ -30,7 +30,7 @@ namespace UI
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.datepz2 = new DevExpress.XtraEditors.DateEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.txtblancecomsterm = new DevExpress.XtraEditors.TextEdit();
+            this.txtBalanceCustomer = new DevExpress.XtraEditors.TextEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.datepz = new DevExpress.XtraEditors.DateEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -70,7 +70,7 @@ namespace UI
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.datepz2.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz2.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtblancecomsterm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBalanceCustomer.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -169,7 +169,7 @@ namespace UI
             this.groupControl1.AccessibleDescription = " ";
             this.groupControl1.Controls.Add(this.datepz2);
             this.groupControl1.Controls.Add(this.labelControl4);
-            this.groupControl1.Controls.Add(this.txtblancecomsterm);
+            this.groupControl1.Controls.Add(this.txtBalanceCustomer);
             this.groupControl1.Controls.Add(this.labelControl6);
             this.groupControl1.Controls.Add(this.datepz);
             this.groupControl1.Controls.Add(this.labelControl1);
@@ -200,12 +200,12 @@ namespace UI
             this.labelControl4.TabIndex = 26;
             this.labelControl4.Text = "至";
             // 
-            // txtblancecomsterm
+            // txtBalanceCustomer
             // 
-            this.txtblancecomsterm.Location = new System.Drawing.Point(427, 25);
-            this.txtblancecomsterm.Name = "txtblancecomsterm";
-            this.txtblancecomsterm.Size = new System.Drawing.Size(132, 21);
-            this.txtblancecomsterm.TabIndex = 16;
+            this.txtBalanceCustomer.Location = new System.Drawing.Point(427, 25);
+            this.txtBalanceCustomer.Name = "txtBalanceCustomer";
+            this.txtBalanceCustomer.Size = new System.Drawing.Size(132, 21);
+            this.txtBalanceCustomer.TabIndex = 16;
             // 
             // labelControl6
             // 
@@ -584,7 +584,7 @@ namespace UI
             this.groupControl1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.datepz2.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz2.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtblancecomsterm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBalanceCustomer.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datepz.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
@@ -607,7 +607,7 @@ namespace UI
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.DateEdit datepz2;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.TextEdit txtblancecomsterm;
+        private DevExpress.XtraEditors.TextEdit txtBalanceCustomer;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.DateEdit datepz;
         private DevExpress.XtraEditors.LabelControl labelControl1;

@@ -44,9 +44,9 @@ namespace UI
             }
 
 
-            if (txtblancecomsterm.EditValue != null && txtblancecomsterm.Text.Trim().Length > 0)
+            if (txtBalanceCustomer.EditValue != null && txtBalanceCustomer.Text.Trim().Length > 0)
             {
-                cont1 = " and BalanceCustomerName like'%" + txtblancecomsterm.Text.Trim().ToString().Replace("'", "''") + "%'";
+                cont1 = " and BalanceCustomerName like'%" + txtBalanceCustomer.Text.Trim().Replace("'", "''") + "%'";
             }
 
 

@@ -165,7 +165,7 @@ namespace Tests
                 Assert.Equal(new object[] { 150m, 20m, 0m, 170m }, new[] { "ApplyCiqFree", "SmokeFree", "CiqChk", "Total" }.Select(c => days[0][c]));
                 Assert.Equal(new object[] { 140m, 0m, 5m, 145m }, new[] { "ApplyCiqFree", "SmokeFree", "CiqChk", "Total" }.Select(c => days[1][c]));
 
-                Field<TextEdit>(form, "txtblancecomsterm").Text = "华南";
+                Field<TextEdit>(form, "txtBalanceCustomer").Text = "华南";
                 Click(form, "查询");
                 Assert.Equal(new object[] { 170m, 65m }, Rows(Field<GridView>(form, "gridView1")).Select(r => r["Total"]));
             });
