@@ -60,7 +60,7 @@ namespace UI
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.gridControlList = new DevExpress.XtraGrid.GridControl();
             this.gridViewList = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colFinishDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colComputeVehicleDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCN_TransCharge = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCN_OilAddCharge = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCN_HighWayCharge = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -338,7 +338,7 @@ namespace UI
             // gridViewList
             // 
             this.gridViewList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colFinishDate,
+            this.colComputeVehicleDate,
             this.colCN_TransCharge,
             this.colCN_OilAddCharge,
             this.colCN_HighWayCharge,
@@ -368,17 +368,17 @@ namespace UI
             this.gridViewList.OptionsView.ShowFooter = true;
             this.gridViewList.OptionsView.ShowGroupPanel = false;
             // 
-            // colFinishDate
+            // colComputeVehicleDate
             // 
-            this.colFinishDate.Caption = "发车时间";
-            this.colFinishDate.FieldName = "ComputeVehicleDate";
-            this.colFinishDate.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
-            this.colFinishDate.Name = "colFinishDate";
-            this.colFinishDate.OptionsColumn.AllowEdit = false;
-            this.colFinishDate.OptionsColumn.ReadOnly = true;
-            this.colFinishDate.Visible = true;
-            this.colFinishDate.VisibleIndex = 0;
-            this.colFinishDate.Width = 70;
+            this.colComputeVehicleDate.Caption = "发车时间";
+            this.colComputeVehicleDate.FieldName = "ComputeVehicleDate";
+            this.colComputeVehicleDate.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+            this.colComputeVehicleDate.Name = "colComputeVehicleDate";
+            this.colComputeVehicleDate.OptionsColumn.AllowEdit = false;
+            this.colComputeVehicleDate.OptionsColumn.ReadOnly = true;
+            this.colComputeVehicleDate.Visible = true;
+            this.colComputeVehicleDate.VisibleIndex = 0;
+            this.colComputeVehicleDate.Width = 70;
             // 
             // colCN_TransCharge
             // 
@@ -767,7 +767,7 @@ namespace UI
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewList;
         private MODEL.DataSetTransportationReceiveDay dsTransportationReceiveDay;
         private System.Windows.Forms.BindingSource bdsMain;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colComputeVehicleDate;
         private DevExpress.XtraGrid.Columns.GridColumn colCN_TransCharge;
         private DevExpress.XtraGrid.Columns.GridColumn colCN_OilAddCharge;
         private DevExpress.XtraGrid.Columns.GridColumn colCN_HighWayCharge;
