@@ -53,7 +53,7 @@ namespace UI
         private void FrmAttemperVehicleAnalysisInfo_Load(object sender, EventArgs e)
         {
            
-           DataSet ds = new DataSet();
+           DataSet ds;
            string sqlstr = string.Format(@"SELECT  PC_NO DispatchingCode,
 '' AttemperFirstAttemCode,
         --PC_DATE ,
